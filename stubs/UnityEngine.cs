@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-	public struct Vector3 { public float x, y, z; }
+	public struct Vector3 { public float x, y; }
 	public record struct Rect(float x, float y, float width, float height);
 	public enum KeyCode { LeftShift }
 	public enum EventType { Layout, Repaint }
