@@ -52,9 +52,6 @@ namespace UnityStandardAssets.Characters.FirstPerson
             //avoids the mouse looking if the game is effectively paused
             if (Mathf.Abs(Time.timeScale) < float.Epsilon) return;
 
-            // get the rotation before it's changed
-            float oldYRotation = transform.eulerAngles.y;
-
             // The body transform takes the yaw and the camera transform the pitch.
             mouseLook.LookRotation (transform, cam.transform);
         }
