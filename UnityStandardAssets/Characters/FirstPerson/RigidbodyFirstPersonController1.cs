@@ -24,9 +24,9 @@ namespace UnityStandardAssets.Characters.FirstPerson
         /// <summary>
         /// Rotation runs only while the last value passed here is true; nothing else resets it.
         /// </summary>
-        public void Pressssed(bool pre)
+        public void Pressssed(bool pressed)
         {
-            press = pre;
+            press = pressed;
         }
 
         private void Start()
