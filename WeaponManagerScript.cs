@@ -12,7 +12,7 @@ public class WeaponManagerScript : MonoBehaviour
 		print ("Selected   "+selected);
 		// Saved numbers are 1-based, so saved bus 5 becomes index 4 below.
 		selected -= 1;
-		FindObjectOfType<PlayerWeapons>().weaponOrder[1] = Weapons[selected].gameObject;
+		FindObjectOfType<PlayerWeapons>().weaponOrder[1] = Weapons[selected];
 
 		if(selected == 4)
 		{

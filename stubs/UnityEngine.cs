@@ -41,7 +41,6 @@ namespace UnityEngine
 		public string name;
 		public bool activeSelf = true;
 		public GameObject(string name) => this.name = name;
-		public GameObject gameObject => this;
 		public void SetActive(bool value) => activeSelf = value;
 	}
 
